@@ -4,19 +4,6 @@ using static BlocklyAts.C;
 
 namespace BlocklyAts {
     public partial class AtsProgram {
-        private dynamic S_FR_L_CLS;
-        private dynamic P_DOOR_FR_EF_BC_BFFLG;
-        private dynamic S_BK_L_CLS;
-        private dynamic P_DOOR_BK_FLG;
-        private dynamic S_FR_R_CLS;
-        private dynamic S_FR_L_OPN;
-        private dynamic S_BK_L_OPN;
-        private dynamic S_FR_R_OPN;
-        /// <summary>
-        /// Every handler calls through this proxy; it must be set before any of them runs, or the
-        /// call throws.
-        /// </summary>
-        private ApiProxy _c;
         private void _E3_80_90L__E5_89_8D_E3_83_89_E3_82_A2_E3_80_91_E9_9F_B3_E5_A3_B0_E5_81_9C_E6_AD_A2 () {
 // The closing and opening sounds of this door both get -10000, so the same value applies whichever
 // one is playing.

@@ -9,10 +9,6 @@ namespace BlocklyAts
 {
     public partial class AtsProgram
     {
-        private dynamic RainR_vol;
-        private dynamic FadeKeisu;
-        private dynamic F_RainR;
-        private ApiProxy _c;
         private void RainR()
         {
             if (F_RainR == true)

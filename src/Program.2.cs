@@ -23,19 +23,6 @@ using Microsoft.VisualBasic;
 
 namespace BlocklyAts {
 	public partial class AtsProgram {
-		private dynamic P_DOOR_BK_FLG;
-		private dynamic S_BK_R_CLS;
-		private dynamic S_sw_down;
-		private dynamic S_sw_up;
-		private dynamic S_BK_R_OPN;
-		private dynamic RainR_vol;
-		private dynamic RainL_vol;
-		private dynamic F_RainL;
-		private dynamic F_RainR;
-
-		private ApiProxy _c;
-		private FunctionCompanion _f;
-
 		private void _E5_BE_8C_E3_83_89_E3_82_A2_E9_96_89_E3_81_98_E3_81_9F() {
 			// Panel value 2 is written at the index held in P_DOOR_BK_FLG, converted through C.Int
 			// because the field is dynamic.

@@ -74,9 +74,7 @@ namespace BlocklyAts
                             _E3_83_89_E3_82_A2_E9_96_89_E3_82_81_E3_82_8BSW_E9_9F_B3();
                             _E5_89_8D_E3_83_89_E3_82_A2_E9_96_89_E3_81_98_E3_81_9F();
                             _c.SetLegacySound(C.Int(S_FR_L_CLS), 1);
-                            // This stop call differs from the one used when leaving state 3. Keep
-                            // each pairing as it is when editing a branch.
-                            _E2_98_85_E9_9B_A8_E9_9F_B3_E5_81_9C_E6_AD_A2R_E2_98_85();
+                            _E2_98_85_E9_9B_A8_E9_9F_B3_E5_81_9C_E6_AD_A2L_E2_98_85();
                         }
                         else
                         {
@@ -93,7 +91,7 @@ namespace BlocklyAts
                                 _E5_BE_8C_E3_83_89_E3_82_A2_E9_96_8B_E3_81_84_E3_81_9F();
                                 _c.SetLegacySound(C.Int(S_FR_L_CLS), 1);
                                 _c.SetLegacySound(C.Int(S_BK_L_OPN), 1);
-                                _E2_98_85_E9_9B_A8_E9_9F_B3_E5_81_9C_E6_AD_A2R_E2_98_85();
+                                _E2_98_85_E9_9B_A8_E9_9F_B3_E5_81_9C_E6_AD_A2L_E2_98_85();
                             }
                             else
                             {
