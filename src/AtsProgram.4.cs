@@ -42,7 +42,7 @@ namespace BlocklyAts
                 }
             }
             // Channel 129 gets the rounded volume clamped to 0..100.
-            _c.SetLegacySoundLV(C.Int((object)129), C.Dbl(Math.Min(Math.Max(C.Dbl(Math.Round(C.Dbl(RainR_vol))), C.Dbl((object)0)), C.Dbl((object)100))));
+            _c.SetLegacySoundLV(129, Math.Min(Math.Max(Math.Round(C.Dbl(RainR_vol)), 0), 100));
         }
     }
 }

@@ -12,7 +12,7 @@ namespace BlocklyAts
         if ((RainL_vol <= 100))
         {
           // A level that is not a Double at runtime restarts from 0 before FadeKeisu is added.
-          RainL_vol = (dynamic)((((RainL_vol.GetType().Name == "Double") ? RainL_vol : 0d) + FadeKeisu));
+          RainL_vol = ((RainL_vol.GetType().Name == "Double") ? RainL_vol : 0d) + FadeKeisu;
         }
       }
       else
@@ -35,9 +35,9 @@ namespace BlocklyAts
         }
       }
       // The panel shows five times the level, so 100 gives 500.
-      _c.SetPanel(C.Int((object)180), C.Int((C.Mul(RainL_vol, 5))));
+      _c.SetPanel(180, C.Int(C.Mul(RainL_vol, 5)));
       // Rounded, then limited to 0–100.
-      _c.SetLegacySoundLV(C.Int((object)124), C.Dbl((Math.Min(Math.Max(C.Dbl((Math.Round(C.Dbl((RainL_vol))))), C.Dbl((object)(0))), C.Dbl((object)(100))))));
+      _c.SetLegacySoundLV(124, Math.Min(Math.Max(Math.Round(C.Dbl(RainL_vol)), 0), 100));
     }
   }
 }

@@ -19,11 +19,6 @@ namespace BlocklyAts
             return Convert.ToDouble(value);
         }
 
-        public static bool Bool(object value)
-        {
-            return Convert.ToBoolean(value);
-        }
-
         public static double Sub(object a, object b)
         {
             return Convert.ToDouble(a) - Convert.ToDouble(b);

@@ -62,7 +62,7 @@ namespace BlocklyAts {
 		/// </summary>
 		private void _E2_98_85_E9_9B_A8_E9_9F_B3_E5_81_9C_E6_AD_A2R_E2_98_85() {
 			F_RainR=false;
-			_f.SetTimer("RainR",C.Int(1200),C.Bool(false));
+			_f.SetTimer("RainR",1200,false);
 		}
 
 		/// <summary>
@@ -71,7 +71,7 @@ namespace BlocklyAts {
 		/// </summary>
 		private void _E2_98_85_E9_9B_A8_E9_9F_B3_E5_81_9C_E6_AD_A2L_E2_98_85() {
 			F_RainL=false;
-			_f.SetTimer("RainL",C.Int(1200),C.Bool(false));
+			_f.SetTimer("RainL",1200,false);
 		}
 
 	}
