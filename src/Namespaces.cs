@@ -1,4 +1,4 @@
-// Named by using lines in AtsProgram.LeftDoorSounds.cs and AtsProgram.6.cs; no line uses a type from either.
+// Named by using lines in AtsProgram.LeftDoorSounds.cs and AtsProgram.cs; no line uses a type from either.
 namespace AtsScenarioProxy
 {
 }
